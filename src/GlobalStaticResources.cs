@@ -216,84 +216,84 @@ namespace Uno.UI.HotDesign.Chat
 			{
 				// Each DataTemplate is tied to the resource owner and builds its content through
 				// the matching Build_ method only when it is materialized.
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ14_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ14_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_16(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ15_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ15_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_17(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ16_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ16_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_18(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ17_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ17_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_19(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ18_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ18_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_20(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ19_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ19_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_21(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ20_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ20_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_22(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ21_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ21_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_23(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ22_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ22_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_24(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ23_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ23_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_25(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ24_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ24_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			object Get_26(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ25_DatTem(__owner, __settings));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ25_DatTem(__owner, __settings));
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -375,7 +375,7 @@ namespace Uno.UI.HotDesign.Chat
 				});
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent),
 				});
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
@@ -427,7 +427,7 @@ namespace Uno.UI.HotDesign.Chat
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
 				});
 				return __style;
 			}
@@ -463,7 +463,7 @@ namespace Uno.UI.HotDesign.Chat
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ33_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ33_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
 				});
 				return __style;
 			}
@@ -480,7 +480,7 @@ namespace Uno.UI.HotDesign.Chat
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ34_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__owner, __settings) => Build_ResDicΞ34_StyΞ0_Set_ValΞ0_ConTem(__owner, __settings)),
 				});
 				return __style;
 			}
@@ -593,91 +593,91 @@ namespace Uno.UI.HotDesign.Chat
 				return Generic_23ded0e731d3e87d606c60ebf42e05aa_ResourceDictionary;
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ14_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ14_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ14_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ15_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ15_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ15_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ16_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ16_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ16_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ17_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ17_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ17_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ18_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ18_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ18_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ19_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ19_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ19_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ20_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ20_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ20_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ21_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ21_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ21_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ22_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ22_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ22_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ23_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ23_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ23_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ24_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ25_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ25_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __dataTemplate = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ25_DatTem();
 				return __dataTemplate.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __template = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem();
 				return __template.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __template = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ33_StyΞ0_Set_ValΞ0_ConTem();
 				return __template.Build(__owner, __settings);
 			}
 
-			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ34_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ34_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __template = new global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ34_StyΞ0_Set_ValΞ0_ConTem();
 				return __template.Build(__owner, __settings);

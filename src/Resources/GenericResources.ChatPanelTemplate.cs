@@ -33,7 +33,7 @@ internal partial class GenericResources
 				Title = "Agent",
 				HideSearch = true,
 				TitleMargin = new Thickness(0, 0, 16, 0),
-				TitleTemplate = new DataTemplate(resourceOwner, BuildTitleTemplate),
+				TitleTemplate = Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(resourceOwner, BuildTitleTemplate),
 			};
 
 			var newButton = new Button
@@ -79,7 +79,7 @@ internal partial class GenericResources
 					VerticalAlignment = VerticalAlignment.Bottom,
 					Margin = new Thickness(0, 0, 0, 2),
 					Layout = new StackLayout { Orientation = Orientation.Vertical },
-					ItemTemplate = new DataTemplate(resourceOwner, BuildChatItemTemplate),
+					ItemTemplate = Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(resourceOwner, BuildChatItemTemplate),
 				},
 			};
 			// No row is set, so the history sits in row 0 with the divider. It starts collapsed
@@ -193,7 +193,7 @@ internal partial class GenericResources
 				HorizontalAlignment = HorizontalAlignment.Stretch,
 				HorizontalContentAlignment = HorizontalAlignment.Left,
 				VerticalAlignment = VerticalAlignment.Bottom,
-				ItemsPanel = new ItemsPanelTemplate(resourceOwner, BuildSelectionChipsPanel),
+				ItemsPanel = Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(resourceOwner, BuildSelectionChipsPanel),
 			};
 			// The flyout is registered lazily through a weak initializer tied to resourceOwner. It
 			// is created on first lookup instead of on every template build.
@@ -255,7 +255,7 @@ internal partial class GenericResources
 				HorizontalAlignment = HorizontalAlignment.Left,
 				HorizontalContentAlignment = HorizontalAlignment.Left,
 				VerticalAlignment = VerticalAlignment.Top,
-				ItemsPanel = new ItemsPanelTemplate(resourceOwner, BuildFlyoutChipsPanel),
+				ItemsPanel = Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(resourceOwner, BuildFlyoutChipsPanel),
 			});
 
 			flyoutBorder.Child = flyoutLayout;

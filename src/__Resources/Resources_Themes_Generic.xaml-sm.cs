@@ -66,21 +66,15 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					new global::Microsoft.UI.Xaml.VisualStateGroup[]{
 					Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.VisualStateGroup{
-					Name=
-					"EntranceStates"
-					,States=
+					States=
 					{
 					Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.VisualState{
-					Name=
-					"Normal"
 					})
 					, NormalStateHandler ?? (NormalStateHandler = ApplyNormal))
 					,Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.VisualState{
-					Name=
-					"EnterAnimation"
-					,StateTriggers=
+					StateTriggers=
 					{
 					/* _Xaml/GraphBuild*/Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.StateTrigger{
@@ -92,9 +86,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					, EnterAnimationStateHandler ?? (EnterAnimationStateHandler = ApplyEnterAnimation))
 					,Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.VisualState{
-					Name=
-					"BeingRemoved"
-					,StateTriggers=
+					StateTriggers=
 					{
 					/* _Xaml/GraphBuild*/Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.StateTrigger{
@@ -125,22 +117,24 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				internal void ApplyNormal(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					/* _Xaml/OnObjectWithNameAndParentAvailable*/Owner.__nameScope.RegisterName("Normal", __p1);
+					__p1.Named("Normal");
 					/* _Xaml/PropertySet*/__that.Normal = __p1;
 				}
 
 				internal void ApplyEnterAnimation(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					/* _Xaml/OnObjectWithNameAndParentAvailable*/Owner.__nameScope.RegisterName("EnterAnimation", __p1);
+					__p1.Named("EnterAnimation");
 					/* _Xaml/PropertySet*/__that.EnterAnimation = __p1;
 					// The storyboard is built only when the state is first needed, so items that
 					// never enter or leave do not create these animations.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 						__p1
 						, () => {
-							/* _Xaml/PropertyNodeNested/C*/__p1.Name=
+							/* _Xaml/PropertyNodeNested/C*/__p1.Named(
 							/* _Xaml/BCSV*/
 							"EnterAnimation"
-							;
+							);
 							__p1.Storyboard=new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{
 							Children=
 							{
@@ -201,14 +195,15 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				internal void ApplyBeingRemoved(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					/* _Xaml/OnObjectWithNameAndParentAvailable*/Owner.__nameScope.RegisterName("BeingRemoved", __p1);
+					__p1.Named("BeingRemoved");
 					/* _Xaml/PropertySet*/__that.BeingRemoved = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 						__p1
 						, () => {
-							/* _Xaml/PropertyNodeNested/C*/__p1.Name=
+							/* _Xaml/PropertyNodeNested/C*/__p1.Named(
 							/* _Xaml/BCSV*/
 							"BeingRemoved"
-							;
+							);
 							__p1.Storyboard=new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{
 							Children=
 							{
@@ -295,6 +290,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				internal void ApplyEntranceStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					/* _Xaml/OnObjectWithNameAndParentAvailable*/Owner.__nameScope.RegisterName("EntranceStates", __p1);
+					__p1.Named("EntranceStates");
 					/* _Xaml/PropertySet*/__that.EntranceStates = __p1;
 				}
 			}

@@ -16,33 +16,32 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__that._component_31 = __p1;
 				rs.__nameScope.RegisterName("ChatPanel",  __p1);
 				__that.ChatPanel = __p1;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
 				var component = __p1;
 				var item = new global::Microsoft.UI.Xaml.VisualStateGroup()
 				{
-					Name = "GenerationStates",
-				};
+				}.Named("GenerationStates");
 				// The default state has no setters, so entering it clears the other state's
 				// setters and properties return to their template values.
-				item.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{Name = "NoGenerationInProgressState",}, ry ?? (ry = ApplyNoGenerationInProgressState)));
-				var generationInProgressState = new global::Microsoft.UI.Xaml.VisualState{Name = "GenerationInProgressState",};
-				// The trigger's IsActive is set in ApplyGenerationInProgressTrigger. When it is
+				item.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("NoGenerationInProgressState"), ry ?? (ry = ApplyNoGenerationInProgressState)));
+				var generationInProgressState = new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerationInProgressState");
+				// The trigger's IsActive is set in ApplyGeneratingTrigger. When it is
 				// true, the manager moves the group to this state without a GoToState call.
-				generationInProgressState.StateTriggers.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGenerationInProgressTrigger));
-				item.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generationInProgressState, rz ?? (rz = ApplyGenerationInProgressState)));
-				var generationStates = global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item, sa ?? (sa = ApplyGenerationStates));
-				var item1 = new global::Microsoft.UI.Xaml.VisualStateGroup{Name = "GenerateEnabledStates",};
-				item1.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{Name = "GenerateDisabledState",}, sb ?? (sb = ApplyGenerateDisabledState)));
-				var generateEnabledState = new global::Microsoft.UI.Xaml.VisualState{Name = "GenerateEnabledState",};
-				generateEnabledState.StateTriggers.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGenerateEnabledTrigger));
-				item1.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generateEnabledState, sc ?? (sc = ApplyGenerateEnabledState)));
-				var generateEnabledStates = global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item1, sd ?? (sd = ApplyGenerateEnabledStates));
-				var item2 = new global::Microsoft.UI.Xaml.VisualStateGroup{Name = "JsonReflectionWarningStates",};
-				item2.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{Name = "JsonReflectionWarningHiddenState",}, se ?? (se = ApplyJsonReflectionWarningHiddenState)));
-				var jsonReflectionWarningVisibleState = new global::Microsoft.UI.Xaml.VisualState{Name = "JsonReflectionWarningVisibleState",};
-				jsonReflectionWarningVisibleState.StateTriggers.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyJsonReflectionWarningVisibleTrigger));
-				item2.States.Add(global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(jsonReflectionWarningVisibleState, sf ?? (sf = ApplyJsonReflectionWarningVisibleState)));
-				var jsonReflectionWarningStates = global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item2, sg ?? (sg = ApplyJsonReflectionWarningStates));
+				generationInProgressState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGeneratingTrigger));
+				item.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generationInProgressState, rz ?? (rz = ApplyGenerationInProgressState)));
+				var generationStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item, sa ?? (sa = ApplyGenerationStates));
+				var item1 = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("GenerateEnabledStates");
+				item1.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerateDisabledState"), sb ?? (sb = ApplyGenerateDisabledState)));
+				var generateEnabledState = new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerateEnabledState");
+				generateEnabledState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGenerateEnabledTrigger));
+				item1.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generateEnabledState, sc ?? (sc = ApplyGenerateEnabledState)));
+				var generateEnabledStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item1, sd ?? (sd = ApplyGenerateEnabledStates));
+				var item2 = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("JsonReflectionWarningStates");
+				item2.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("JsonReflectionWarningHiddenState"), se ?? (se = ApplyJsonReflectionWarningHiddenState)));
+				var jsonReflectionWarningVisibleState = new global::Microsoft.UI.Xaml.VisualState{}.Named("JsonReflectionWarningVisibleState");
+				jsonReflectionWarningVisibleState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyJsonReflectionWarningTrigger));
+				item2.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(jsonReflectionWarningVisibleState, sf ?? (sf = ApplyJsonReflectionWarningVisibleState)));
+				var jsonReflectionWarningStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item2, sg ?? (sg = ApplyJsonReflectionWarningStates));
 				// The three groups are independent, so one state from each can be active at the
 				// same time. Two groups both set IsEnabled on the selection chip group or on
 				// controls near the generate button, so an overlap between them decides the final
@@ -69,7 +68,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				 // While an answer is generated, the generate button is swapped for cancel, and
 				 // both prompt editing and chip removal are blocked until the default state
 				 // returns.
-				 __p1.Name = "GenerationInProgressState";__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._CancelButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PromptTextBoxSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "false", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"CanRemove"), Value = "False", });
+				 __p1.Named("GenerationInProgressState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._CancelButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PromptTextBoxSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "false", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"CanRemove"), Value = "False", });
 
 				});
 				 }
@@ -86,7 +85,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				 // In the enabled state the generate button and chips are enabled and the chat
 				 // content is shown. The disabled state has no setters, so template defaults apply
 				 // there.
-				 __p1.Name = "GenerateEnabledState";__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._ChatContentScrollViewerSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });
+				 __p1.Named("GenerateEnabledState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._ChatContentScrollViewerSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });
 
 				});
 				 }
@@ -102,7 +101,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				{
 				 // The divider after the warning is hidden while the warning shows, which avoids
 				 // two separators appearing in a row.
-				 __p1.Name = "JsonReflectionWarningVisibleState";__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._JsonReflectionWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._DividerAfterWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });
+				 __p1.Named("JsonReflectionWarningVisibleState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._JsonReflectionWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._DividerAfterWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });
 
 				});
 				 }
@@ -140,9 +139,9 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			/// after its base URI is set, so relative resources resolve against
 			/// Themes/Generic.xaml.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{ var __that = this; this.__ResourceOwner_1 = __ResourceOwner_1;
-			global::Microsoft.UI.Xaml.Controls.Grid component = global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
+			global::Microsoft.UI.Xaml.Controls.Grid component = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
 			{
 				IsParsing = true,
 				Height = 40d,
@@ -154,14 +153,14 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				Children = 
 				{
-					global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
+					Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
 					{
 						IsParsing = true,
 						Width = 24d,
 						Height = 24d,
 						Children = 
 						{
-							global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.AnimatedVisualPlayer
+							Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.AnimatedVisualPlayer
 							{
 								IsParsing = true,
 								VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top,
@@ -181,7 +180,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);__p1.CreationComplete();
 					}),
-					global::Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
+					Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
 					{
 						IsParsing = true,
 						HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Left,
@@ -195,8 +194,8 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					// Foreground is set directly after the style is applied, and a local value
 					// outranks a style setter, so this brush wins even if the style defines its
 					// own foreground.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);__p1.CreationComplete();
 					}),
 				}
