@@ -188,75 +188,81 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
+				// Each element is marked as being built before its apply method completes it.
+				static T P<T>(T element) where T : FrameworkElement
+				{
+					element.IsParsing = true;
+					return element;
+				}
 				_cf = new cf(this);
 				var root = (Grid)new GenericResources.ChatPanelTemplate { Generated = this }.Build(__ResourceOwner_1, __settings);
-				ApplyGrid1(root);
+				ApplyGrid1(P(root));
 				var chatPanel = (Border)root.Children[0];
 				var searchContent = (global::Uno.UI.HotDesign.Controls.SearchContentControl)chatPanel.Child;
-				ApplySearchContentControl(searchContent);
-				ApplyStartNewButton((Button)searchContent.TrailingContent);
+				ApplySearchContentControl(P(searchContent));
+				ApplyStartNewButton(P((Button)searchContent.TrailingContent));
 				var content = (Grid)searchContent.Content;
-				ApplyGrid2(content);
-				ApplyDivider((Rectangle)content.Children[0]);
+				ApplyGrid2(P(content));
+				ApplyDivider(P((Rectangle)content.Children[0]));
 
 				var scrollViewer = (ScrollViewer)content.Children[1];
-				ApplyChatContentScrollViewer(scrollViewer);
-				ApplyChatItemsRepeater((ItemsRepeater)scrollViewer.Content);
+				ApplyChatContentScrollViewer(P(scrollViewer));
+				ApplyChatItemsRepeater(P((ItemsRepeater)scrollViewer.Content));
 
 				var generationPrompt = (Grid)content.Children[2];
-				_cf.ApplyGenerationInProgressPrompt(generationPrompt);
+				_cf.ApplyGenerationInProgressPrompt(P(generationPrompt));
 				var generationProgress = (Grid)generationPrompt.Children[0];
-				ApplyGrid3(generationProgress);
-				ApplyBodyTextBlock((TextBlock)generationProgress.Children[0]);
-				ApplyGenerationProgressRing((ProgressRing)generationProgress.Children[1]);
-				_cf.ApplyTertiaryRectangle((Rectangle)generationPrompt.Children[1]);
+				ApplyGrid3(P(generationProgress));
+				ApplyBodyTextBlock(P((TextBlock)generationProgress.Children[0]));
+				ApplyGenerationProgressRing(P((ProgressRing)generationProgress.Children[1]));
+				_cf.ApplyTertiaryRectangle(P((Rectangle)generationPrompt.Children[1]));
 
 				var warning = (Grid)content.Children[3];
-				_cf.ApplyJsonReflectionWarning(warning);
+				_cf.ApplyJsonReflectionWarning(P(warning));
 				var warningLayout = (Grid)warning.Children[0];
-				ApplyGrid4(warningLayout);
-				_cf.ApplyCautionIcon((PathIcon)warningLayout.Children[0]);
+				ApplyGrid4(P(warningLayout));
+				_cf.ApplyCautionIcon(P((PathIcon)warningLayout.Children[0]));
 				var warningText = (StackPanel)warningLayout.Children[1];
-				ApplyRightColumnStackPanel(warningText);
-				_cf.ApplyStrongLabel((TextBlock)warningText.Children[0]);
-				_cf.ApplyBodyText((TextBlock)warningText.Children[1]);
-				_cf.ApplyDividerAfterWarning((Rectangle)content.Children[4]);
+				ApplyRightColumnStackPanel(P(warningText));
+				_cf.ApplyStrongLabel(P((TextBlock)warningText.Children[0]));
+				_cf.ApplyBodyText(P((TextBlock)warningText.Children[1]));
+				_cf.ApplyDividerAfterWarning(P((Rectangle)content.Children[4]));
 
 				var selectionContext = (Grid)content.Children[5];
-				ApplyRow3Grid(selectionContext);
+				ApplyRow3Grid(P(selectionContext));
 				var chips = (ChipGroup)selectionContext.Children[0];
-				ApplySelectionContextChipGroup(chips);
+				ApplySelectionContextChipGroup(P(chips));
 				var flyout = (Flyout)chips.ContextFlyout;
 				var flyoutLayout = (Grid)((Border)flyout.Content).Child;
-				ApplyGrid5(flyoutLayout);
+				ApplyGrid5(P(flyoutLayout));
 				var flyoutHeader = (Grid)flyoutLayout.Children[0];
-				_cf.ApplyCardGrid(flyoutHeader);
+				_cf.ApplyCardGrid(P(flyoutHeader));
 				var flyoutHeaderContent = (Grid)flyoutHeader.Children[0];
-				_cf.ApplyTertiaryGrid(flyoutHeaderContent);
-				_cf.ApplyAddToPromptText((TextBlock)flyoutHeaderContent.Children[0]);
+				_cf.ApplyTertiaryGrid(P(flyoutHeaderContent));
+				_cf.ApplyAddToPromptText(P((TextBlock)flyoutHeaderContent.Children[0]));
 				var closeButton = (Button)flyoutHeaderContent.Children[1];
-				_cf.ApplyCloseButton(closeButton);
-				_cf.ApplyCloseIcon((PathIcon)closeButton.Content);
-				_cf.ApplyEmptyContextText((TextBlock)flyoutLayout.Children[1]);
-				ApplyContextOptionsChipGroup((ChipGroup)flyoutLayout.Children[2], flyout);
+				_cf.ApplyCloseButton(P(closeButton));
+				_cf.ApplyCloseIcon(P((PathIcon)closeButton.Content));
+				_cf.ApplyEmptyContextText(P((TextBlock)flyoutLayout.Children[1]));
+				ApplyContextOptionsChipGroup(P((ChipGroup)flyoutLayout.Children[2]), flyout);
 
-				ApplyPromptTextBox((TextBox)content.Children[6]);
+				ApplyPromptTextBox(P((TextBox)content.Children[6]));
 
 				var actions = (Grid)content.Children[7];
-				ApplyRow5Grid(actions);
+				ApplyRow5Grid(P(actions));
 				var generateButton = (Button)actions.Children[0];
-				ApplyGenerateButton(generateButton);
-				ApplyStackPanel1((StackPanel)generateButton.Content);
-				ApplyCancelButton((Button)actions.Children[1]);
+				ApplyGenerateButton(P(generateButton));
+				ApplyStackPanel1(P((StackPanel)generateButton.Content));
+				ApplyCancelButton(P((Button)actions.Children[1]));
 				var credits = (StackPanel)actions.Children[2];
-				ApplyCreditsUsedPanel(credits);
+				ApplyCreditsUsedPanel(P(credits));
 				var creditsText = (TextBlock)credits.Children[0];
 				creditsText.SetBinding(TextBlock.TextProperty, new Binding { Path = "CreditsUsedText" });
-				ApplyLabelTextBlock(creditsText);
-				ApplyLabelTextBlock((TextBlock)credits.Children[1]);
+				ApplyLabelTextBlock(P(creditsText));
+				ApplyLabelTextBlock(P((TextBlock)credits.Children[1]));
 
 				// The panel border is done last: its visual states target the parts named above.
-				_cf.tr(chatPanel);
+				_cf.tr(P(chatPanel));
 				chatPanel.AllowDrop = true;
 				chatPanel.DragOver += async (s, e) => { if (((FrameworkElement)s).DataContext is ChatViewModel vm) { await vm.HandleDragOver(e); } };
 				chatPanel.Drop += async (s, e) => { if (((FrameworkElement)s).DataContext is ChatViewModel vm) { await vm.HandleDrop(e); } };
