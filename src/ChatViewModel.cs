@@ -187,6 +187,11 @@ namespace Uno.UI.HotDesign.Chat
 		protected override void Initialize(bool preserveGenerationState = false)
 		{
 			ResetChat(preserveGenerationState);
+			// The external window shows the chat of the panel that is already open.
+			if (IsExternal)
+			{
+				RequestChatState();
+			}
 		}
 
 		/// <summary>
@@ -439,6 +444,9 @@ namespace Uno.UI.HotDesign.Chat
 			}
 
 			RemoveChatMessages(ChatMessageType.System, gxrm.GenerationRequestId);
+			// The generation is over before the preview is appended, so the new preview is sent
+			// to the designer.
+			IsGenerating = false;
 
 			if (gxrm.ErrorMessage is { } ErrorMessage)
 			{
@@ -456,10 +464,9 @@ namespace Uno.UI.HotDesign.Chat
 				AppendXamlPreview(generationThreadId, gxrm.GeneratedXaml ?? string.Empty, imageSource, gxrm.BitmapBytes, gxrm.PixelWidth, gxrm.PixelHeight);
 			}
 
-			// Credits and the generating flag are updated for errors, cancels and previews alike,
-			// and also when no preview could be built.
+			// Credits are updated for errors, cancels and previews alike, and also when no
+			// preview could be built.
 			CreditsUsed = gxrm.CreditUsed;
-			IsGenerating = false;
 		}
 
 		private void ProcessGenerateXamlProgressMessage(GenerateXamlProgressMessage acprm)
