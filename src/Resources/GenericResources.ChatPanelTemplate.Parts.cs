@@ -62,6 +62,6 @@ internal partial class GenericResources
 		}
 
 		private static object Resolve(string key)
-			=> global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
+			=> __Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.Resolve(key, typeof(object));
 	}
 }

@@ -347,7 +347,8 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static object Resolve(string key, Type type)
+			/// <summary>Looks a key up the way the generated code does, from this dictionary's parse context.</summary>
+			internal static object Resolve(string key, Type type)
 				=> global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, type, GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
 
 			/// <summary>Static apply handlers cached once for every template instance.</summary>

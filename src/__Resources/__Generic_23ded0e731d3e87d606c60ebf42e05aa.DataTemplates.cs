@@ -50,7 +50,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 		}
 
 		private static void ApplyStyle(FrameworkElement element, string style)
-			=> global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, FrameworkElement.StyleProperty, style, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
+			=> ApplyBrush(element, FrameworkElement.StyleProperty, style);
 
 		private static void ApplyBrush(DependencyObject element, DependencyProperty property, string key)
 			=> global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, property, key, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
