@@ -30,7 +30,7 @@ public class Chip : Button
 
 	public Chip()
 	{
-		Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(this, (_, _) => BuildTemplate());
+		Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(this, (_, settings) => BuildTemplate(settings));
 	}
 
 	public bool CanRemove
@@ -41,9 +41,9 @@ public class Chip : Button
 
 	public event RoutedEventHandler? Removing;
 
-	private UIElement BuildTemplate()
+	private UIElement BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings)
 	{
-		var content = new ContentPresenter { VerticalAlignment = VerticalAlignment.Center };
+		var content = Member(settings, new ContentPresenter { VerticalAlignment = VerticalAlignment.Center });
 		content.SetBinding(ContentPresenter.ContentProperty, TemplateBinding("Content"));
 		content.SetBinding(ContentPresenter.ContentTemplateProperty, TemplateBinding("ContentTemplate"));
 		_removeMark = new Button
@@ -63,13 +63,19 @@ public class Chip : Button
 		var layout = new StackPanel { Orientation = Orientation.Horizontal };
 		layout.Children.Add(content);
 		layout.Children.Add(_removeMark);
-		var border = new Border { Child = layout };
+		var border = Member(settings, new Border { Child = layout });
 		border.SetBinding(Border.BackgroundProperty, TemplateBinding("Background"));
 		border.SetBinding(Border.BorderBrushProperty, TemplateBinding("BorderBrush"));
 		border.SetBinding(Border.BorderThicknessProperty, TemplateBinding("BorderThickness"));
 		border.SetBinding(Border.CornerRadiusProperty, TemplateBinding("CornerRadius"));
 		border.SetBinding(Border.PaddingProperty, TemplateBinding("Padding"));
 		return border;
+	}
+
+	internal static T Member<T>(global::Uno.UI.TemplateMaterializationSettings settings, T member) where T : DependencyObject
+	{
+		global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(member, settings);
+		return member;
 	}
 
 	private static Binding TemplateBinding(string path)

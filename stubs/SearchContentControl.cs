@@ -18,7 +18,7 @@ public class SearchContentControl : ContentControl
 	{
 		HorizontalContentAlignment = HorizontalAlignment.Stretch;
 		VerticalContentAlignment = VerticalAlignment.Stretch;
-		Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(this, (_, _) => BuildTemplate());
+		Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(this, (_, settings) => BuildTemplate(settings));
 	}
 
 	public object? Title { get => GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
@@ -27,7 +27,7 @@ public class SearchContentControl : ContentControl
 	public object? TrailingContent { get => GetValue(TrailingContentProperty); set => SetValue(TrailingContentProperty, value); }
 	public bool HideSearch { get; set; }
 
-	private static UIElement BuildTemplate()
+	private static UIElement BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings)
 	{
 		var root = new Grid();
 		root.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
@@ -35,16 +35,16 @@ public class SearchContentControl : ContentControl
 		var header = new Grid { Padding = new Thickness(16, 0, 0, 0) };
 		header.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
 		header.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
-		var title = new ContentPresenter { VerticalAlignment = VerticalAlignment.Center };
+		var title = global::Uno.Toolkit.UI.Chip.Member(settings, new ContentPresenter { VerticalAlignment = VerticalAlignment.Center });
 		title.SetBinding(ContentPresenter.ContentProperty, TemplateBinding(nameof(Title)));
 		title.SetBinding(ContentPresenter.ContentTemplateProperty, TemplateBinding(nameof(TitleTemplate)));
 		title.SetBinding(FrameworkElement.MarginProperty, TemplateBinding(nameof(TitleMargin)));
-		var trailing = new ContentPresenter { VerticalAlignment = VerticalAlignment.Center };
+		var trailing = global::Uno.Toolkit.UI.Chip.Member(settings, new ContentPresenter { VerticalAlignment = VerticalAlignment.Center });
 		trailing.SetBinding(ContentPresenter.ContentProperty, TemplateBinding(nameof(TrailingContent)));
 		Grid.SetColumn(trailing, 1);
 		header.Children.Add(title);
 		header.Children.Add(trailing);
-		var content = new ContentPresenter { HorizontalAlignment = HorizontalAlignment.Stretch, VerticalAlignment = VerticalAlignment.Stretch };
+		var content = global::Uno.Toolkit.UI.Chip.Member(settings, new ContentPresenter { HorizontalAlignment = HorizontalAlignment.Stretch, VerticalAlignment = VerticalAlignment.Stretch });
 		content.SetBinding(ContentPresenter.ContentProperty, TemplateBinding(nameof(Content)));
 		Grid.SetRow(content, 1);
 		root.Children.Add(header);

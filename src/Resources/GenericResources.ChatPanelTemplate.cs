@@ -297,6 +297,7 @@ internal partial class GenericResources
 			{
 				Name = "GenerateButton",
 				Height = 28,
+				Padding = new Thickness(0),
 				IsEnabled = false,
 				VerticalAlignment = VerticalAlignment.Center,
 				HorizontalAlignment = HorizontalAlignment.Right,

@@ -16,6 +16,14 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			return instance;
 		}
 
+		/// <summary>Makes an element of a template a member of it, so its TemplatedParent bindings find the control; call it before binding.</summary>
+		public static T Member<T>(this T instance, global::Uno.UI.TemplateMaterializationSettings settings)
+			where T : global::Microsoft.UI.Xaml.DependencyObject
+		{
+			global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, settings);
+			return instance;
+		}
+
 		/// <summary>Binds a property of an object that is not a FrameworkElement (a trigger, a transform, an animation).</summary>
 		public static void SetBinding(this global::Microsoft.UI.Xaml.DependencyObject instance, global::Microsoft.UI.Xaml.DependencyProperty property, global::Microsoft.UI.Xaml.Data.BindingBase binding)
 			=> global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, property, binding);

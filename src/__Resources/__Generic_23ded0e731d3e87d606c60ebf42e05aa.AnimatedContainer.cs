@@ -32,18 +32,21 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var scope = new TemplateScope { Owner = this, __that = this };
-				var content = new ContentPresenter { IsParsing = true };
+				var content = new ContentPresenter { IsParsing = true }.Member(__settings);
 				content.SetBinding(ContentPresenter.ContentProperty, AnimatedContainer.TemplatedParent("Content"));
 				content.SetBinding(ContentPresenter.ContentTemplateProperty, AnimatedContainer.TemplatedParent("ContentTemplate"));
 				content.SetBinding(ContentPresenter.ContentTemplateSelectorProperty, AnimatedContainer.TemplatedParent("ContentTemplateSelector"));
 				content.SetBinding(ContentPresenter.HorizontalContentAlignmentProperty, AnimatedContainer.TemplatedParent("HorizontalContentAlignment"));
 				content.CreationComplete();
-				var offset = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				var offset = new global::Microsoft.UI.Xaml.Media.TranslateTransform().Member(__settings);
 				scope.ApplyOffsetTransform(offset);
-				var root = new Grid { IsParsing = true, RenderTransform = offset, Children = { content } };
+				var root = new Grid { IsParsing = true, RenderTransform = offset, Children = { content } }.Member(__settings);
 				scope.ApplyRootContainer(root);
-				var outer = new Grid { IsParsing = true, Children = { root } };
+				var outer = new Grid { IsParsing = true, Children = { root } }.Member(__settings);
 				scope.ApplyOuterContainer(outer);
+				// The triggers were bound before they were members of this template: bind them again now that they are.
+				co.uw.vb((StateTrigger)EnterAnimation.StateTriggers[0].Member(__settings));
+				co.uw.vc((StateTrigger)BeingRemoved.StateTriggers[0].Member(__settings));
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(outer, __nameScope);
 				__nameScope.Owner = outer;
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(outer, this);
@@ -74,7 +77,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				var content = new ContentPresenter();
+				var content = new ContentPresenter().Member(__settings);
 				content.SetBinding(ContentPresenter.ContentProperty, AnimatedContainer.TemplatedParent("Content"));
 				content.SetBinding(ContentPresenter.ContentTemplateProperty, AnimatedContainer.TemplatedParent("ContentTemplate"));
 				content.SetBinding(ContentPresenter.ContentTemplateSelectorProperty, AnimatedContainer.TemplatedParent("ContentTemplateSelector"));
@@ -84,7 +87,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				Storyboard.SetTarget(fade, root);
 				Storyboard.SetTargetProperty(fade, "Opacity");
 				var removed = new VisualState { Storyboard = new Storyboard { Children = { fade } } }.Named("BeingRemoved");
-				var trigger = new StateTrigger();
+				var trigger = new StateTrigger().Member(__settings);
 				trigger.SetBinding(StateTrigger.IsActiveProperty, AnimatedContainer.TemplatedParent(nameof(AnimatedContainer.IsBeingRemoved)));
 				removed.StateTriggers.Add(trigger);
 				var states = new VisualStateGroup { States = { new VisualState().Named("Normal"), removed } }.Named("EntranceStates");
