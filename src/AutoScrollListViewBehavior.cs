@@ -33,8 +33,8 @@ internal static class AutoScrollListViewBehavior
 			}
 			if (parent is ScrollViewer scrollViewer)
 			{
-				scrollViewer.UpdateLayout();
-				scrollViewer.ChangeView(null, scrollViewer.ScrollableHeight, null, true);
+				// The scroll viewer learns the new extent in its own layout pass, after this one.
+				scrollViewer.DispatcherQueue.TryEnqueue(() => scrollViewer.ChangeView(null, scrollViewer.ScrollableHeight, null, true));
 			}
 		}
 	}

@@ -57,6 +57,12 @@ internal partial class GenericResources
 					container.ExitOffset = (double)Resolve(key + "ExitOffset");
 					container.DurationString = new Duration(TimeSpan.Parse((string)Resolve("ChatEntranceDurationString"), System.Globalization.CultureInfo.InvariantCulture));
 				}
+				// The repeater reuses containers: a loaded one enters again with its new item.
+				if (container.IsLoaded)
+				{
+					container.IsEntering = false;
+					container.IsEntering = e.NewValue is AnimatedItem { IsBeingRemoved: false };
+				}
 			};
 			return container;
 		}

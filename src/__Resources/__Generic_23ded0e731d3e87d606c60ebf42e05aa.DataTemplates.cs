@@ -192,7 +192,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				{
 					if (e.NewValue is ChatMessage message)
 					{
-						void Update() => ApplyBrush(card, Border.BorderBrushProperty, message.IsSelected ? "AccentFillColorDefaultBrush" : "CardStrokeColorDefaultBrush");
+						void Update() => card.BorderBrush = (Brush)Application.Current.Resources[message.IsSelected ? "AccentFillColorDefaultBrush" : "CardStrokeColorDefaultBrush"];
 						message.PropertyChanged += (_, p) => { if (p.PropertyName == nameof(ChatMessage.IsSelected)) { Update(); } };
 						Update();
 					}
