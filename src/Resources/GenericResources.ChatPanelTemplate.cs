@@ -238,8 +238,8 @@ internal partial class GenericResources
 			flyoutHeader.Children.Add(flyoutHeaderContent);
 			flyoutLayout.Children.Add(flyoutHeader);
 
-			// The empty-state text and the chip group below both land in row 0, overlapping the
-			// header. Only one is expected to be visible at a time.
+			// The empty-state text and the chip group below share row 1, under the header. Only
+			// one is expected to be visible at a time.
 			flyoutLayout.Children.Add(new TextBlock
 			{
 				Margin = new Thickness(12, 0, 0, 8),
@@ -258,6 +258,8 @@ internal partial class GenericResources
 				ItemsPanel = Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(resourceOwner, BuildFlyoutChipsPanel),
 			});
 
+			Grid.SetRow((FrameworkElement)flyoutLayout.Children[1], 1);
+			Grid.SetRow((FrameworkElement)flyoutLayout.Children[2], 1);
 			flyoutBorder.Child = flyoutLayout;
 			addToPromptFlyout.Content = flyoutBorder;
 			selectionChips.ContextFlyout = addToPromptFlyout;
@@ -266,8 +268,7 @@ internal partial class GenericResources
 			Grid.SetRow(selectionContext, 3);
 			content.Children.Add(selectionContext);
 
-			// No row is set, so the prompt box also lands in row 0. Keep this in mind before
-			// reordering rows.
+			// The prompt box's row (4) is set by its apply method in the generated half.
 			content.Children.Add(new TextBox
 			{
 				Name = "PromptTextBox",
