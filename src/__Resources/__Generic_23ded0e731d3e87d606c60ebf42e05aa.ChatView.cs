@@ -273,7 +273,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				return root;
 			}
 
-			/// <summary>The context chip row: the chips of GenerationContext; the "+" chip opens the "Add to prompt" flyout.</summary>
+			/// <summary>The context chip row: the chips of GenerationContext; the "+" chip opens the "Add to prompt" flyout, an image chip its preview flyout.</summary>
 			private void ApplySelectionContextChipGroup(ChipGroup __p1)
 			{
 				__nameScope.RegisterName("PART_SelectionContextChipGroup", __p1);
@@ -286,6 +286,12 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					if (e.Item is ChipViewModel { AgentContext.Option: global::Uno.UI.HotDesign.Models.AgentContextOptions.Prompt } && __p1.ContextFlyout is FlyoutBase flyout)
 					{
 						flyout.ShowAt(__p1);
+					}
+					else if (e.Item is ChipViewModel { AgentContext.Option: global::Uno.UI.HotDesign.Models.AgentContextOptions.Image } image
+						&& __p1.Resources["ImagePreviewFlyout"] is Flyout preview && __p1.ContainerFromItem(image) is FrameworkElement chip)
+					{
+						((FrameworkElement)preview.Content).DataContext = image;
+						preview.ShowAt(chip);
 					}
 				};
 				__p1.ItemRemoved += (s, e) => (__p1.DataContext as ChatViewModel)?.ItemRemovedCommand.Execute(e);

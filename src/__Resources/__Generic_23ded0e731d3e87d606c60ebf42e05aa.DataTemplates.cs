@@ -252,7 +252,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			}
 		}
 
-		/// <summary>ImageAttachmentTemplate: the thumbnail and file name; a click on the thumbnail opens the ImagePreviewFlyout.</summary>
+		/// <summary>ImageAttachmentTemplate: the thumbnail and file name (a click on the chip opens the ImagePreviewFlyout).</summary>
 		internal sealed class __ResDicΞ25_DatTem
 		{
 			public UIElement Build(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
@@ -260,22 +260,6 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				var thumbnail = new Image { Width = 16, Height = 16, Stretch = Microsoft.UI.Xaml.Media.Stretch.UniformToFill };
 				thumbnail.SetBinding(Image.SourceProperty, new Binding { Path = new PropertyPath(nameof(ChipViewModel.ImageThumbnail)) });
 				var panel = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4, Children = { thumbnail, Text(nameof(ChipViewModel.ImageFileName), "HD_LabelStrongTextBlockStyle") } };
-				thumbnail.Tapped += (s, e) =>
-				{
-					for (var current = (DependencyObject)thumbnail; current is not null; current = VisualTreeHelper.GetParent(current))
-					{
-						if (current is FrameworkElement element && element.Resources.TryGetValue("ImagePreviewFlyout", out var resource) && resource is Flyout flyout)
-						{
-							if (flyout.Content is FrameworkElement content)
-							{
-								content.DataContext = panel.DataContext;
-							}
-							flyout.ShowAt(thumbnail);
-							e.Handled = true;
-							return;
-						}
-					}
-				};
 				return Done(panel);
 			}
 		}
