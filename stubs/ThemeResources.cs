@@ -43,7 +43,7 @@ namespace Uno.UI.HotDesign.Client.Core
 				["HD_TitleStrongTextBlockStyle"] = TextStyle(14, FontWeights.SemiBold),
 				["HD_BackgroundBrush"] = new SolidColorBrush(Color.FromArgb(0xFF, 0x20, 0x20, 0x20)),
 				["HD_BorderStrokeSolidBrush"] = new SolidColorBrush(Color.FromArgb(0xFF, 0x3C, 0x3C, 0x3C)),
-				["HD_Icon_Close"] = "M2,2 L10,10 M10,2 L2,10",
+				["HD_Icon_Close"] = Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(Geometry), "M2,3 L3,2 L6,5 L9,2 L10,3 L7,6 L10,9 L9,10 L6,7 L3,10 L2,9 L5,6 Z"),
 				["StringNullOrEmptyToVisibleConverter"] = new StringNullOrEmptyToVisibleConverter(),
 			};
 			var flyoutPresenter = new Style(typeof(FlyoutPresenter));
