@@ -10,4 +10,16 @@ public sealed partial class ChatView : Control
 	{
 		DefaultStyleKey = typeof(ChatView);
 	}
+
+	/// <summary>Raised with the template's JSON reflection warning each time the template is applied.</summary>
+	internal event Action<UIElement>? JsonReflectionWarningApplied;
+
+	protected override void OnApplyTemplate()
+	{
+		base.OnApplyTemplate();
+		if (GetTemplateChild("JsonReflectionWarning") is UIElement warning)
+		{
+			JsonReflectionWarningApplied?.Invoke(warning);
+		}
+	}
 }
