@@ -188,12 +188,26 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				image.SetBinding(Image.SourceProperty, new Binding { Path = new PropertyPath(nameof(ChatMessage.ImageSource)) });
 				var card = Card(new StackPanel { Children = { header, image } });
 				card.BorderThickness = new Thickness(2);
+				// The repeater reuses the card: only the message it shows now drives its look.
+				ChatMessage? shown = null;
+				void Update() => card.BorderBrush = (Brush)Application.Current.Resources[shown is { IsSelected: true } ? "AccentFillColorDefaultBrush" : "CardStrokeColorDefaultBrush"];
+				void OnMessageChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs p)
+				{
+					if (p.PropertyName == nameof(ChatMessage.IsSelected))
+					{
+						Update();
+					}
+				}
 				card.DataContextChanged += (s, e) =>
 				{
-					if (e.NewValue is ChatMessage message)
+					if (shown is not null)
 					{
-						void Update() => card.BorderBrush = (Brush)Application.Current.Resources[message.IsSelected ? "AccentFillColorDefaultBrush" : "CardStrokeColorDefaultBrush"];
-						message.PropertyChanged += (_, p) => { if (p.PropertyName == nameof(ChatMessage.IsSelected)) { Update(); } };
+						shown.PropertyChanged -= OnMessageChanged;
+					}
+					shown = e.NewValue as ChatMessage;
+					if (shown is not null)
+					{
+						shown.PropertyChanged += OnMessageChanged;
 						Update();
 					}
 				};
@@ -227,11 +241,11 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				=> Done(new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4, Children = { Text("AgentContext.Option", "HD_LabelLightTextBlockStyle"), Text("AgentContext.ContextValue", "HD_LabelStrongTextBlockStyle") } });
 		}
 
-		/// <summary>ContextDefaultTemplate: any other chip, its option and value.</summary>
+		/// <summary>ContextDefaultTemplate: any other chip, its option and value, drawn as a view-model chip is.</summary>
 		internal sealed class __ResDicΞ22_DatTem
 		{
 			public UIElement Build(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-				=> Done(new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4, Children = { Text("AgentContext.Option", "HD_LabelLightTextBlockStyle"), Text("AgentContext.ContextValue", "HD_LabelStrongTextBlockStyle") } });
+				=> new __ResDicΞ21_DatTem().Build(__owner, __settings);
 		}
 
 		/// <summary>PriorGenerationTemplate: the selected preview, "#n".</summary>
