@@ -935,6 +935,7 @@ namespace Uno.UI.HotDesign.Chat
 				if (chipViewModel.AgentContext.Option == AgentContextOptions.XamlSelection)
 				{
 					CleanPreviewGeneratedXaml();
+					GenerationContext.Remove(chipViewModel);
 				}
 				else
 				{
@@ -1028,8 +1029,9 @@ namespace Uno.UI.HotDesign.Chat
 				// Count is the number picked, including any file that failed to load.
 				Analytics.TrackEvent(AnalyticsEvent.FilesAdded, ("Count", files.Count.ToString(CultureInfo.InvariantCulture)), ("Method", "FilePicker"));
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				this.Log().LogError(ex, "Selecting images failed");
 			}
 		}
 

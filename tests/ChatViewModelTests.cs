@@ -168,6 +168,9 @@ public class ChatViewModelTests
 		vm.ToggleSelectChatItemCommand.Execute(preview);
 		Assert.True(preview.IsSelected);
 		Assert.Contains(AgentContextOptions.XamlSelection, Chips(vm));
+		vm.RemoveContextOptionCommand.Execute(vm.GenerationContext.Single(c => c.AgentContext.Option == AgentContextOptions.XamlSelection));
+		Assert.DoesNotContain(AgentContextOptions.XamlSelection, Chips(vm));
+		vm.ToggleSelectChatItemCommand.Execute(preview);
 
 		vm.ApplySelectChatItemCommand.Execute("#1");
 		Assert.Equal("<Grid>card</Grid>", Assert.Single(host.Sent<InsertGeneratedXamlMessage>()).Xaml);

@@ -51,8 +51,8 @@ internal partial class GenericResources
 			ToolTipService.SetToolTip(newButton, "Clear history and restart chat");
 			searchContent.TrailingContent = newButton;
 
-			// The six rows are: 0 divider, 1 chat history (star), 2 progress or warning, 3
-			// selection chips, 4 prompt, 5 actions. Only rows 3 and 5 are set explicitly below.
+			// The six rows are: 0 divider, 1 chat history (star), 2 divider after the warning, 3
+			// selection chips, 4 prompt, 5 actions. Each part's apply method sets its row.
 			var content = new Grid { Margin = new Thickness(16, 0, 16, 16) };
 			content.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) });
 			content.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
@@ -82,8 +82,8 @@ internal partial class GenericResources
 					ItemTemplate = Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(resourceOwner, BuildChatItemTemplate),
 				},
 			};
-			// No row is set, so the history sits in row 0 with the divider. It starts collapsed
-			// and is presumably shown once history exists.
+			// Its apply method puts the history in row 1. It starts collapsed and is presumably
+			// shown once history exists.
 			content.Children.Add(chatScrollViewer);
 
 			var generationPrompt = new Grid
@@ -122,7 +122,7 @@ internal partial class GenericResources
 			});
 			generationPrompt.Children.Add(generationProgress);
 			generationPrompt.Children.Add(new Rectangle { Height = 1, Margin = new Thickness(-16, 0, -16, 0) });
-			// The progress prompt and the JSON warning both default to row 0 and start collapsed.
+			// The progress prompt and the JSON warning are both put in row 1 and start collapsed.
 			// With VerticalAlignment.Top they overlay the chat area rather than taking their own
 			// row.
 			content.Children.Add(generationPrompt);
@@ -168,8 +168,8 @@ internal partial class GenericResources
 
 			jsonReflectionWarning.Children.Add(warningLayout);
 			content.Children.Add(jsonReflectionWarning);
-			// This divider is named so it can be found and toggled. Like the warning, it has no
-			// explicit row.
+			// This divider is named so it can be found and toggled. Its apply method puts it in
+			// row 2.
 			content.Children.Add(new Rectangle { Name = "DividerAfterWarning", Height = 1, Margin = new Thickness(-16, 0, -16, 0) });
 
 			var selectionContext = new Grid

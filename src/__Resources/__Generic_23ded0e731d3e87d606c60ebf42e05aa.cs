@@ -12,8 +12,8 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					// Themed lookups (isThemeResourceExtension true) are re-resolved when the app
 					// theme changes, so the fill follows light and dark modes.
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
-					// Row 1 is also used by the in-progress prompt and the caution warning.
-					// Elements that share a row overlap, and later children draw on top.
+					// Row 1 of the progress prompt puts this divider below its progress
+					// content.
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 					// CreationComplete is always the last step, after every property, binding and
