@@ -496,8 +496,6 @@ namespace Uno.UI.HotDesign.Chat
 					// consumer.
 					if (_Generic_23ded0e731d3e87d606c60ebf42e05aa_ResourceDictionary == null)
 					{
-						var instance = this;
-
 						var __resourceDictionary = new global::Microsoft.UI.Xaml.ResourceDictionary();
 						// IsParsing stays true while the entries are being added and is closed off
 						// by CreationComplete below. Keep any new entries between these two calls.

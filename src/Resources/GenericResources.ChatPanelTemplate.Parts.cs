@@ -17,7 +17,7 @@ internal partial class GenericResources
 
 		/// <summary>The image chip's preview flyout, built by the generated half on each lookup.</summary>
 		private object CreateImagePreviewFlyout(object owner)
-			=> Generated!.Cf.BuildImagePreviewFlyout(owner);
+			=> Generated!.Scope.BuildImagePreviewFlyout(owner);
 
 		private UIElement BuildSelectionChipsPanel(object owner, TemplateMaterializationSettings settings)
 			=> new WrapPanel { Orientation = Orientation.Horizontal };

@@ -56,13 +56,10 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				{
 					/* _Xaml/OnObjectWithNameAndParentAvailable*/Owner.__nameScope.RegisterName("OuterContainer", __p1);
 					/* _Xaml/PropertySet*/__that.OuterContainer = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid _outerContainer = /* _Xaml/C*/
-					__p1
-					;
 					// The group list holds a single group, EntranceStates, with Normal,
 					// EnterAnimation and BeingRemoved. The names must match the ones the control
 					// asks VisualStateManager for.
-					global::Microsoft.UI.Xaml.VisualStateGroup[] _enabledDisabled = /* _Xaml/C*/
+					global::Microsoft.UI.Xaml.VisualStateGroup[] _entranceStateGroups = /* _Xaml/C*/
 					new global::Microsoft.UI.Xaml.VisualStateGroup[]{
 					Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.VisualStateGroup{
@@ -79,7 +76,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					/* _Xaml/GraphBuild*/Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.StateTrigger{
 					})
-					,co.uy ?? (co.uy = new Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25(co.uw.vb))
+					,StaticHandlers.EnterAnimationTriggerHandler ?? (StaticHandlers.EnterAnimationTriggerHandler = new Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25(StaticHandlers.StaticMethods.ApplyEnterAnimationTrigger))
 					)
 					}
 					})
@@ -91,7 +88,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					/* _Xaml/GraphBuild*/Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(
 					(new global::Microsoft.UI.Xaml.StateTrigger{
 					})
-					,co.uz ?? (co.uz = new Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25(co.uw.vc))
+					,StaticHandlers.BeingRemovedTriggerHandler ?? (StaticHandlers.BeingRemovedTriggerHandler = new Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25(StaticHandlers.StaticMethods.ApplyBeingRemovedTrigger))
 					)
 					}
 					})
@@ -103,8 +100,8 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					// The visual state groups are attached to OuterContainer, while the animations
 					// target RootContainer and OffsetTransform; these parts are found by the names
 					// registered in this scope.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(_outerContainer, /* _Xaml/CPA*/
-					_enabledDisabled
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, /* _Xaml/CPA*/
+					_entranceStateGroups
 					);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 					__p1.CreationComplete();

@@ -45,8 +45,8 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				var outer = new Grid { IsParsing = true, Children = { root } }.Member(__settings);
 				scope.ApplyOuterContainer(outer);
 				// The triggers were bound before they were members of this template: bind them again now that they are.
-				co.uw.vb((StateTrigger)EnterAnimation.StateTriggers[0].Member(__settings));
-				co.uw.vc((StateTrigger)BeingRemoved.StateTriggers[0].Member(__settings));
+				StaticHandlers.StaticMethods.ApplyEnterAnimationTrigger((StateTrigger)EnterAnimation.StateTriggers[0].Member(__settings));
+				StaticHandlers.StaticMethods.ApplyBeingRemovedTrigger((StateTrigger)BeingRemoved.StateTriggers[0].Member(__settings));
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(outer, __nameScope);
 				__nameScope.Owner = outer;
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(outer, this);
@@ -54,16 +54,16 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			}
 
 			/// <summary>The entrance state triggers follow the container's IsEntering and IsBeingRemoved.</summary>
-			internal static class co
+			internal static class StaticHandlers
 			{
-				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25 uy;
-				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25 uz;
+				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25 EnterAnimationTriggerHandler;
+				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler25 BeingRemovedTriggerHandler;
 
-				internal static class uw
+				internal static class StaticMethods
 				{
-					internal static void vb(StateTrigger __p1) => __p1.SetBinding(StateTrigger.IsActiveProperty, AnimatedContainer.TemplatedParent(nameof(AnimatedContainer.IsEntering)));
+					internal static void ApplyEnterAnimationTrigger(StateTrigger __p1) => __p1.SetBinding(StateTrigger.IsActiveProperty, AnimatedContainer.TemplatedParent(nameof(AnimatedContainer.IsEntering)));
 
-					internal static void vc(StateTrigger __p1) => __p1.SetBinding(StateTrigger.IsActiveProperty, AnimatedContainer.TemplatedParent(nameof(AnimatedContainer.IsBeingRemoved)));
+					internal static void ApplyBeingRemovedTrigger(StateTrigger __p1) => __p1.SetBinding(StateTrigger.IsActiveProperty, AnimatedContainer.TemplatedParent(nameof(AnimatedContainer.IsBeingRemoved)));
 				}
 			}
 		}

@@ -22,7 +22,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			private const string __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa = "ms-appx:///Uno.UI.HotDesign.Chat/Themes/Generic.xaml";
 
 			private object __ResourceOwner_1;
-			private cf _cf;
+			private TemplateScope _scope;
 
 			private global::Microsoft.UI.Xaml.Controls.Border ChatPanel
 			{
@@ -183,7 +183,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			private global::Microsoft.UI.Xaml.DependencyObject _component_30 { get => (global::Microsoft.UI.Xaml.DependencyObject)_component_30_Holder.Instance; set => _component_30_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.DependencyObject _component_31 { get => (global::Microsoft.UI.Xaml.DependencyObject)_component_31_Holder.Instance; set => _component_31_Holder.Instance = value; }
 
-			internal cf Cf => _cf;
+			internal TemplateScope Scope => _scope;
 
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
@@ -194,15 +194,15 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					element.IsParsing = true;
 					return element;
 				}
-				_cf = new cf(this);
+				_scope = new TemplateScope(this);
 				var root = (Grid)new GenericResources.ChatPanelTemplate { Generated = this }.Build(__ResourceOwner_1, __settings);
-				ApplyGrid1(P(root));
+				ApplyRootGrid(P(root));
 				var chatPanel = (Border)root.Children[0];
 				var searchContent = (global::Uno.UI.HotDesign.Controls.SearchContentControl)chatPanel.Child;
 				ApplySearchContentControl(P(searchContent));
 				ApplyStartNewButton(P((Button)searchContent.TrailingContent));
 				var content = (Grid)searchContent.Content;
-				ApplyGrid2(P(content));
+				ApplyContentGrid(P(content));
 				ApplyDivider(P((Rectangle)content.Children[0]));
 
 				var scrollViewer = (ScrollViewer)content.Children[1];
@@ -210,23 +210,23 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				ApplyChatItemsRepeater(P((ItemsRepeater)scrollViewer.Content));
 
 				var generationPrompt = (Grid)content.Children[2];
-				_cf.ApplyGenerationInProgressPrompt(P(generationPrompt));
+				_scope.ApplyGenerationInProgressPrompt(P(generationPrompt));
 				var generationProgress = (Grid)generationPrompt.Children[0];
-				ApplyGrid3(P(generationProgress));
+				ApplyGenerationProgressGrid(P(generationProgress));
 				ApplyBodyTextBlock(P((TextBlock)generationProgress.Children[0]));
 				ApplyGenerationProgressRing(P((ProgressRing)generationProgress.Children[1]));
-				_cf.ApplyTertiaryRectangle(P((Rectangle)generationPrompt.Children[1]));
+				_scope.ApplyTertiaryRectangle(P((Rectangle)generationPrompt.Children[1]));
 
 				var warning = (Grid)content.Children[3];
-				_cf.ApplyJsonReflectionWarning(P(warning));
+				_scope.ApplyJsonReflectionWarning(P(warning));
 				var warningLayout = (Grid)warning.Children[0];
-				ApplyGrid4(P(warningLayout));
-				_cf.ApplyCautionIcon(P((PathIcon)warningLayout.Children[0]));
+				ApplyWarningLayoutGrid(P(warningLayout));
+				_scope.ApplyCautionIcon(P((PathIcon)warningLayout.Children[0]));
 				var warningText = (StackPanel)warningLayout.Children[1];
 				ApplyRightColumnStackPanel(P(warningText));
-				_cf.ApplyStrongLabel(P((TextBlock)warningText.Children[0]));
-				_cf.ApplyBodyText(P((TextBlock)warningText.Children[1]));
-				_cf.ApplyDividerAfterWarning(P((Rectangle)content.Children[4]));
+				_scope.ApplyStrongLabel(P((TextBlock)warningText.Children[0]));
+				_scope.ApplyBodyText(P((TextBlock)warningText.Children[1]));
+				_scope.ApplyDividerAfterWarning(P((Rectangle)content.Children[4]));
 
 				var selectionContext = (Grid)content.Children[5];
 				ApplyRow3Grid(P(selectionContext));
@@ -234,16 +234,16 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				ApplySelectionContextChipGroup(P(chips));
 				var flyout = (Flyout)chips.ContextFlyout;
 				var flyoutLayout = (Grid)((Border)flyout.Content).Child;
-				ApplyGrid5(P(flyoutLayout));
+				ApplyFlyoutLayoutGrid(P(flyoutLayout));
 				var flyoutHeader = (Grid)flyoutLayout.Children[0];
-				_cf.ApplyCardGrid(P(flyoutHeader));
+				_scope.ApplyCardGrid(P(flyoutHeader));
 				var flyoutHeaderContent = (Grid)flyoutHeader.Children[0];
-				_cf.ApplyTertiaryGrid(P(flyoutHeaderContent));
-				_cf.ApplyAddToPromptText(P((TextBlock)flyoutHeaderContent.Children[0]));
+				_scope.ApplyTertiaryGrid(P(flyoutHeaderContent));
+				_scope.ApplyAddToPromptText(P((TextBlock)flyoutHeaderContent.Children[0]));
 				var closeButton = (Button)flyoutHeaderContent.Children[1];
-				_cf.ApplyCloseButton(P(closeButton));
-				_cf.ApplyCloseIcon(P((PathIcon)closeButton.Content));
-				_cf.ApplyEmptyContextText(P((TextBlock)flyoutLayout.Children[1]));
+				_scope.ApplyCloseButton(P(closeButton));
+				_scope.ApplyCloseIcon(P((PathIcon)closeButton.Content));
+				_scope.ApplyEmptyContextText(P((TextBlock)flyoutLayout.Children[1]));
 				ApplyContextOptionsChipGroup(P((ChipGroup)flyoutLayout.Children[2]), flyout);
 
 				ApplyPromptTextBox(P((TextBox)content.Children[6]));
@@ -252,7 +252,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				ApplyRow5Grid(P(actions));
 				var generateButton = (Button)actions.Children[0];
 				ApplyGenerateButton(P(generateButton));
-				ApplyStackPanel1(P((StackPanel)generateButton.Content));
+				ApplyGenerateButtonContent(P((StackPanel)generateButton.Content));
 				ApplyCancelButton(P((Button)actions.Children[1]));
 				var credits = (StackPanel)actions.Children[2];
 				ApplyCreditsUsedPanel(P(credits));
@@ -262,7 +262,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				ApplyLabelTextBlock(P((TextBlock)credits.Children[1]));
 
 				// The panel border is done last: its visual states target the parts named above.
-				_cf.tr(P(chatPanel));
+				_scope.ApplyChatPanel(P(chatPanel));
 				chatPanel.AllowDrop = true;
 				chatPanel.DragOver += async (s, e) => { if (((FrameworkElement)s).DataContext is ChatViewModel vm) { await vm.HandleDragOver(e); } };
 				chatPanel.Drop += async (s, e) => { if (((FrameworkElement)s).DataContext is ChatViewModel vm) { await vm.HandleDrop(e); } };
@@ -358,39 +358,39 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				=> global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, type, GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
 
 			/// <summary>Static apply handlers cached once for every template instance.</summary>
-			internal static class ce
+			internal static class StaticHandlers
 			{
-				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler20 qi;
-				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler10 qj;
+				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler20 ImagePreviewHandler;
+				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler10 ImagePreviewPanelHandler;
 
-				internal static class qd
+				internal static class StaticMethods
 				{
 					/// <summary>The preview flyout's picture: the chip's image.</summary>
-					internal static void rc(Image __p1) => ApplyImagePreview(__p1);
+					internal static void ApplyPreviewImage(Image __p1) => ApplyImagePreview(__p1);
 
-					internal static void rd(StackPanel __p1) => ApplyStackPanel2(__p1);
+					internal static void ApplyPreviewPanel(StackPanel __p1) => ApplyImagePreviewPanel(__p1);
 				}
 			}
 
-			/// <summary>The instance apply methods; rs and __that are the template they fill.</summary>
-			internal sealed partial class cf(__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem owner)
+			/// <summary>The instance apply methods; Owner and __that are the template they fill.</summary>
+			internal sealed partial class TemplateScope(__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem owner)
 			{
-				private readonly __ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem rs = owner;
+				private readonly __ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem Owner = owner;
 				private readonly __ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem __that = owner;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler6 rt;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler7 ru;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21 rv;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21 rw;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler31 rx;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 ry;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 rz;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 sa;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 sb;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 sc;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 sd;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 se;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 sf;
-				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 sg;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler6 ImageFileNameTextHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler7 ImageFileNameHeaderHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21 ImageFrameHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21 ImagePreviewContentHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler31 ImagePreviewFlyoutHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 NoGenerationInProgressStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 GenerationInProgressStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 GenerationStatesHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 GenerateDisabledStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 GenerateEnabledStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 GenerateEnabledStatesHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 JsonReflectionWarningHiddenStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler26 JsonReflectionWarningVisibleStateHandler;
+				private Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler27 JsonReflectionWarningStatesHandler;
 			}
 		}
 	}

@@ -4,7 +4,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 	{
 		public partial class __ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class cf
+			internal sealed partial class TemplateScope
 			{
 				internal void ApplyTertiaryRectangle(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
@@ -28,7 +28,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					// The name is registered and also stored on the owner, so both lookups by name
 					// and direct field access reach this grid. Renaming it here without changing
 					// the other uses breaks one of the two.
-					rs.__nameScope.RegisterName("GenerationInProgressPrompt", __p1);
+					Owner.__nameScope.RegisterName("GenerationInProgressPrompt", __p1);
 					__that.GenerationInProgressPrompt = __p1;
 					// The prompt sits in row 1, over the tertiary rectangle, which is also in row
 					// 1.
@@ -72,7 +72,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					__that._component_9 = __p1;
 					// Registered by name so the warning can be shown or hidden by name. Row 1
 					// means it covers the same area as the in-progress prompt.
-					rs.__nameScope.RegisterName("JsonReflectionWarning", __p1);
+					Owner.__nameScope.RegisterName("JsonReflectionWarning", __p1);
 					__that.JsonReflectionWarning = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SystemFillColorCautionBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
@@ -85,7 +85,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					__that._component_10 = __p1;
 					// Kept by name so the divider can be toggled together with the warning. It is
 					// placed in row 2, directly below the warning row.
-					rs.__nameScope.RegisterName("DividerAfterWarning", __p1);
+					Owner.__nameScope.RegisterName("DividerAfterWarning", __p1);
 					__that.DividerAfterWarning = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "DividerStrokeColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
@@ -146,9 +146,9 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 												IsParsing = true,
 												TextTrimming = global::Microsoft.UI.Xaml.TextTrimming.CharacterEllipsis,
 												MaxWidth = 280d
-											}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(rt ?? (rt = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler6(ApplyImageFileNameText)))
+											}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ImageFileNameTextHandler ?? (ImageFileNameTextHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler6(ApplyImageFileNameText)))
 										}
-									}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ru ?? (ru = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler7(ApplyImageFileNameHeader))),
+									}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ImageFileNameHeaderHandler ?? (ImageFileNameHeaderHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler7(ApplyImageFileNameHeader))),
 									new global::Microsoft.UI.Xaml.Controls.Border()
 									{
 										IsParsing = true,
@@ -166,12 +166,12 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 											MaxHeight = 280d,
 											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 											VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center
-										}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qi ?? (global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qi = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler20(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qd.rc)))
-									}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(rv ?? (rv = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21(ApplyImageFrame)))
+										}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.ImagePreviewHandler ?? (global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.ImagePreviewHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler20(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.StaticMethods.ApplyPreviewImage)))
+									}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ImageFrameHandler ?? (ImageFrameHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21(ApplyImageFrame)))
 								}
-							}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qj ?? (global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qj = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler10(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.ce.qd.rd)))
-						}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(rw ?? (rw = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21(ApplyImagePreviewContent)))
-					}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(rx ?? (rx = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler31(ApplyImagePreviewFlyout)));
+							}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.ImagePreviewPanelHandler ?? (global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.ImagePreviewPanelHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler10(global::Uno.UI.HotDesign.Chat.__Resources.__Generic_23ded0e731d3e87d606c60ebf42e05aa.__ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem.StaticHandlers.StaticMethods.ApplyPreviewPanel)))
+						}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ImagePreviewContentHandler ?? (ImagePreviewContentHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler21(ApplyImagePreviewContent)))
+					}.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(ImagePreviewFlyoutHandler ?? (ImagePreviewFlyoutHandler = new global::Uno.UI.HotDesign.Chat.__Resources.Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler31(ApplyImagePreviewFlyout)));
 				}
 
 				internal void ApplyImageFileNameText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
@@ -207,7 +207,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				{
 					__that._component_14 = __p1;
 					// The name registered here is the one the flyout's name scope exposes.
-					rs.__nameScope.RegisterName("ImagePreviewContent", __p1);
+					Owner.__nameScope.RegisterName("ImagePreviewContent", __p1);
 					__that.ImagePreviewContent = __p1;
 					// The preview card uses the same tertiary fill as the panel's tertiary
 					// rectangle and grid, so it blends with the panel in both themes.
@@ -224,7 +224,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 					// so it gets the template's name scope here. Without it, the
 					// "ImagePreviewContent" name registered for the border could not be found by
 					// name lookups from the flyout.
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, rs.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, Owner.__nameScope);
 					// The presenter style is a plain static lookup (isThemeResourceExtension is
 					// false), so it is resolved once and not re-resolved on a theme change, unlike
 					// the themed brushes. A Flyout is not a FrameworkElement, so the base-URI and

@@ -84,7 +84,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyGrid1(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+			private static void ApplyRootGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
@@ -99,7 +99,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyGrid2(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+			private static void ApplyContentGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
@@ -119,13 +119,13 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyStackPanel1(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
+			private static void ApplyGenerateButtonContent(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyGrid3(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+			private static void ApplyGenerationProgressGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
@@ -140,7 +140,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyStackPanel2(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
+			private static void ApplyImagePreviewPanel(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
@@ -167,7 +167,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.CreationComplete();
 			}
 
-			private static void ApplyGrid4(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+			private static void ApplyWarningLayoutGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();
@@ -202,7 +202,7 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 				__p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "IsJsonReflectionWarningVisible" });
 			}
 
-			private static void ApplyGrid5(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+			private static void ApplyFlyoutLayoutGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);
 				__p1.CreationComplete();

@@ -4,108 +4,107 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 	{
 		public partial class __ResDicΞ30_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class cf
+			internal sealed partial class TemplateScope
 			{
 				/// <summary>
 				/// Wires the panel border: registers it by name, applies its theme background, then
 				/// attaches the three visual-state groups. Each group has a default state with no
 				/// trigger and a second state driven by a StateTrigger.
 				/// </summary>
-				internal void tr(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyChatPanel(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 				__that._component_31 = __p1;
-				rs.__nameScope.RegisterName("ChatPanel",  __p1);
+				Owner.__nameScope.RegisterName("ChatPanel",  __p1);
 				__that.ChatPanel = __p1;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_23ded0e731d3e87d606c60ebf42e05aa.GetParseContext());
-				var component = __p1;
-				var item = new global::Microsoft.UI.Xaml.VisualStateGroup()
+				var generationStateGroup = new global::Microsoft.UI.Xaml.VisualStateGroup()
 				{
 				}.Named("GenerationStates");
 				// The default state has no setters, so entering it clears the other state's
 				// setters and properties return to their template values.
-				item.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("NoGenerationInProgressState"), ry ?? (ry = ApplyNoGenerationInProgressState)));
+				generationStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("NoGenerationInProgressState"), NoGenerationInProgressStateHandler ?? (NoGenerationInProgressStateHandler = ApplyNoGenerationInProgressState)));
 				var generationInProgressState = new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerationInProgressState");
 				// The trigger's IsActive is set in ApplyGeneratingTrigger. When it is
 				// true, the manager moves the group to this state without a GoToState call.
 				generationInProgressState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGeneratingTrigger));
-				item.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generationInProgressState, rz ?? (rz = ApplyGenerationInProgressState)));
-				var generationStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item, sa ?? (sa = ApplyGenerationStates));
-				var item1 = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("GenerateEnabledStates");
-				item1.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerateDisabledState"), sb ?? (sb = ApplyGenerateDisabledState)));
+				generationStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generationInProgressState, GenerationInProgressStateHandler ?? (GenerationInProgressStateHandler = ApplyGenerationInProgressState)));
+				var generationStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generationStateGroup, GenerationStatesHandler ?? (GenerationStatesHandler = ApplyGenerationStates));
+				var generateEnabledStateGroup = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("GenerateEnabledStates");
+				generateEnabledStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerateDisabledState"), GenerateDisabledStateHandler ?? (GenerateDisabledStateHandler = ApplyGenerateDisabledState)));
 				var generateEnabledState = new global::Microsoft.UI.Xaml.VisualState{}.Named("GenerateEnabledState");
 				generateEnabledState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyGenerateEnabledTrigger));
-				item1.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generateEnabledState, sc ?? (sc = ApplyGenerateEnabledState)));
-				var generateEnabledStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item1, sd ?? (sd = ApplyGenerateEnabledStates));
-				var item2 = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("JsonReflectionWarningStates");
-				item2.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("JsonReflectionWarningHiddenState"), se ?? (se = ApplyJsonReflectionWarningHiddenState)));
+				generateEnabledStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generateEnabledState, GenerateEnabledStateHandler ?? (GenerateEnabledStateHandler = ApplyGenerateEnabledState)));
+				var generateEnabledStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(generateEnabledStateGroup, GenerateEnabledStatesHandler ?? (GenerateEnabledStatesHandler = ApplyGenerateEnabledStates));
+				var jsonReflectionWarningStateGroup = new global::Microsoft.UI.Xaml.VisualStateGroup{}.Named("JsonReflectionWarningStates");
+				jsonReflectionWarningStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState{}.Named("JsonReflectionWarningHiddenState"), JsonReflectionWarningHiddenStateHandler ?? (JsonReflectionWarningHiddenStateHandler = ApplyJsonReflectionWarningHiddenState)));
 				var jsonReflectionWarningVisibleState = new global::Microsoft.UI.Xaml.VisualState{}.Named("JsonReflectionWarningVisibleState");
 				jsonReflectionWarningVisibleState.StateTriggers.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), ApplyJsonReflectionWarningTrigger));
-				item2.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(jsonReflectionWarningVisibleState, sf ?? (sf = ApplyJsonReflectionWarningVisibleState)));
-				var jsonReflectionWarningStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(item2, sg ?? (sg = ApplyJsonReflectionWarningStates));
+				jsonReflectionWarningStateGroup.States.Add(Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(jsonReflectionWarningVisibleState, JsonReflectionWarningVisibleStateHandler ?? (JsonReflectionWarningVisibleStateHandler = ApplyJsonReflectionWarningVisibleState)));
+				var jsonReflectionWarningStates = Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.Generic_23ded0e731d3e87d606c60ebf42e05aa_XamlApply(jsonReflectionWarningStateGroup, JsonReflectionWarningStatesHandler ?? (JsonReflectionWarningStatesHandler = ApplyJsonReflectionWarningStates));
 				// The three groups are independent, so one state from each can be active at the
 				// same time. Two groups both set IsEnabled on the selection chip group or on
 				// controls near the generate button, so an overlap between them decides the final
 				// value.
-				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Microsoft.UI.Xaml.FrameworkElement)component, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 				{generationStates, generateEnabledStates, jsonReflectionWarningStates
 				});
-				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);((global::Microsoft.UI.Xaml.FrameworkElement)__p1).CreationComplete();
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);__p1.CreationComplete();
 				}
 				/// <summary>
 				/// Each Apply method registers the named object in the shared name scope and stores
 				/// it in the matching field, so the object can be found both by name and through
 				/// the field.
 				/// </summary>
-				internal void ApplyNoGenerationInProgressState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("NoGenerationInProgressState",  __p1);
+				internal void ApplyNoGenerationInProgressState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("NoGenerationInProgressState",  __p1);
 				__that.NoGenerationInProgressState = __p1;
 				 }
-				internal void ApplyGenerationInProgressState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("GenerationInProgressState",  __p1);
+				internal void ApplyGenerationInProgressState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("GenerationInProgressState",  __p1);
 				__that.GenerationInProgressState = __p1;
 				// Setters are created only the first time the state is used. Target objects come
-				// from rs and must exist by then, or the setter has nothing to target.
+				// from Owner and must exist by then, or the setter has nothing to target.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
 				 // While an answer is generated, the generate button is swapped for cancel, and
 				 // both prompt editing and chip removal are blocked until the default state
 				 // returns.
-				 __p1.Named("GenerationInProgressState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._CancelButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PromptTextBoxSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "false", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"CanRemove"), Value = "False", });
+				 __p1.Named("GenerationInProgressState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._CancelButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._PromptTextBoxSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "false", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"CanRemove"), Value = "False", });
 
 				});
 				 }
-				internal void ApplyGenerationStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { rs.__nameScope.RegisterName("GenerationStates",  __p1);
+				internal void ApplyGenerationStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { Owner.__nameScope.RegisterName("GenerationStates",  __p1);
 				__that.GenerationStates = __p1;
 				 }
-				internal void ApplyGenerateDisabledState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("GenerateDisabledState",  __p1);
+				internal void ApplyGenerateDisabledState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("GenerateDisabledState",  __p1);
 				__that.GenerateDisabledState = __p1;
 				 }
-				internal void ApplyGenerateEnabledState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("GenerateEnabledState",  __p1);
+				internal void ApplyGenerateEnabledState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("GenerateEnabledState",  __p1);
 				__that.GenerateEnabledState = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
 				 // In the enabled state the generate button and chips are enabled and the chat
 				 // content is shown. The disabled state has no setters, so template defaults apply
 				 // there.
-				 __p1.Named("GenerateEnabledState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._ChatContentScrollViewerSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });
+				 __p1.Named("GenerateEnabledState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._GenerateButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._ChatContentScrollViewerSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._PART_SelectionContextChipGroupSubject, (Microsoft.UI.Xaml.PropertyPath)"IsEnabled"), Value = "True", });
 
 				});
 				 }
-				internal void ApplyGenerateEnabledStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { rs.__nameScope.RegisterName("GenerateEnabledStates",  __p1);
+				internal void ApplyGenerateEnabledStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { Owner.__nameScope.RegisterName("GenerateEnabledStates",  __p1);
 				__that.GenerateEnabledStates = __p1;
 				 }
-				internal void ApplyJsonReflectionWarningHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("JsonReflectionWarningHiddenState",  __p1);
+				internal void ApplyJsonReflectionWarningHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("JsonReflectionWarningHiddenState",  __p1);
 				__that.JsonReflectionWarningHiddenState = __p1;
 				 }
-				internal void ApplyJsonReflectionWarningVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { rs.__nameScope.RegisterName("JsonReflectionWarningVisibleState",  __p1);
+				internal void ApplyJsonReflectionWarningVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { Owner.__nameScope.RegisterName("JsonReflectionWarningVisibleState",  __p1);
 				__that.JsonReflectionWarningVisibleState = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
 				 // The divider after the warning is hidden while the warning shows, which avoids
 				 // two separators appearing in a row.
-				 __p1.Named("JsonReflectionWarningVisibleState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._JsonReflectionWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(rs._DividerAfterWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });
+				 __p1.Named("JsonReflectionWarningVisibleState");__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._JsonReflectionWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Visible", });__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new Microsoft.UI.Xaml.TargetPropertyPath(Owner._DividerAfterWarningSubject, (Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = "Collapsed", });
 
 				});
 				 }
-				internal void ApplyJsonReflectionWarningStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { rs.__nameScope.RegisterName("JsonReflectionWarningStates",  __p1);
+				internal void ApplyJsonReflectionWarningStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { Owner.__nameScope.RegisterName("JsonReflectionWarningStates",  __p1);
 				__that.JsonReflectionWarningStates = __p1;
 				 }
 			}
@@ -204,11 +203,11 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_23ded0e731d3e87d606c60ebf42e05aa);__p1.CreationComplete();
 			});
 			__rootInstance = component;
-			if(component is global::Microsoft.UI.Xaml.FrameworkElement XamlRoot)
+			if(component is global::Microsoft.UI.Xaml.FrameworkElement rootElement)
 			{
-				XamlRoot.Loading += __UpdateBindingsAndResources;
+				rootElement.Loading += __UpdateBindingsAndResources;
 
-				XamlRoot.Unloaded += __StopTracking;
+				rootElement.Unloaded += __StopTracking;
 
 			}
 			if(component is global::Microsoft.UI.Xaml.DependencyObject dependencyReference)
