@@ -321,16 +321,16 @@ namespace Uno.UI.HotDesign.Chat
 
 			switch (message)
 			{
-				case ContextOptionChangedMessage csrsm:
-					ProcessContextOptionChangedMessage(csrsm);
+				case ContextOptionChangedMessage cocm:
+					ProcessContextOptionChangedMessage(cocm);
 					break;
 
 				case GenerateXamlResponseMessage gxrm:
 					ProcessGenerateXamlResponseMessage(gxrm);
 					break;
 
-				case GenerateXamlProgressMessage acprm:
-					ProcessGenerateXamlProgressMessage(acprm);
+				case GenerateXamlProgressMessage gxpm:
+					ProcessGenerateXamlProgressMessage(gxpm);
 					break;
 
 				case ConfirmNewChatResponseMessage cncrm:
@@ -375,20 +375,20 @@ namespace Uno.UI.HotDesign.Chat
 			return ChatMessages.Any(m => m.ChatViewMessage.Type != ChatMessageType.Welcome);
 		}
 
-		private void ProcessContextOptionChangedMessage(ContextOptionChangedMessage csrsm)
+		private void ProcessContextOptionChangedMessage(ContextOptionChangedMessage cocm)
 		{
 			// Computed before the properties below are overwritten; comparing after the
 			// assignments would always find them equal and never reinitialize.
-			var initialize = InsertionViewTypeName != csrsm.ViewTypeName ||
-							 InsertionViewModelTypeName != csrsm.ViewModelTypeName;
+			var initialize = InsertionViewTypeName != cocm.ViewTypeName ||
+							 InsertionViewModelTypeName != cocm.ViewModelTypeName;
 
-			CreditsUsed = csrsm.CreditsUsed;
-			InsertionViewTypeName = csrsm.ViewTypeName;
-			InsertionViewModelTypeName = csrsm.ViewModelTypeName;
-			IsGenerating = csrsm.GenerationInProgress;
+			CreditsUsed = cocm.CreditsUsed;
+			InsertionViewTypeName = cocm.ViewTypeName;
+			InsertionViewModelTypeName = cocm.ViewModelTypeName;
+			IsGenerating = cocm.GenerationInProgress;
 			// The request id is adopted only for a running generation with a real id, so its later
 			// progress and response messages still pass the stale checks.
-			if (csrsm.GenerationInProgress && csrsm.GenerationRequestId is { } requestId && requestId != Guid.Empty)
+			if (cocm.GenerationInProgress && cocm.GenerationRequestId is { } requestId && requestId != Guid.Empty)
 			{
 				CurrentGenerationRequestId = requestId;
 			}
@@ -403,7 +403,7 @@ namespace Uno.UI.HotDesign.Chat
 			{
 				// Passing GenerationInProgress keeps the messages and context of a running
 				// generation instead of canceling and wiping them.
-				Initialize(csrsm.GenerationInProgress);
+				Initialize(cocm.GenerationInProgress);
 			}
 		}
 
@@ -448,9 +448,9 @@ namespace Uno.UI.HotDesign.Chat
 			// to the designer.
 			IsGenerating = false;
 
-			if (gxrm.ErrorMessage is { } ErrorMessage)
+			if (gxrm.ErrorMessage is { } errorMessage)
 			{
-				AppendErrorMessage(ErrorMessage, gxrm.ErrorDetails);
+				AppendErrorMessage(errorMessage, gxrm.ErrorDetails);
 			}
 			else if (gxrm.Canceled)
 			{
@@ -469,14 +469,14 @@ namespace Uno.UI.HotDesign.Chat
 			CreditsUsed = gxrm.CreditUsed;
 		}
 
-		private void ProcessGenerateXamlProgressMessage(GenerateXamlProgressMessage acprm)
+		private void ProcessGenerateXamlProgressMessage(GenerateXamlProgressMessage gxpm)
 		{
-			if (acprm.GenerationRequestId != CurrentGenerationRequestId)
+			if (gxpm.GenerationRequestId != CurrentGenerationRequestId)
 			{
 				// This is a stale generation from a previous generation request
 				return;
 			}
-			AppendSystemMessage(acprm.Text);
+			AppendSystemMessage(gxpm.Text);
 		}
 
 		private void ProcessChatStateSyncMessage(ChatStateResponseMessage cssm)
@@ -649,9 +649,9 @@ namespace Uno.UI.HotDesign.Chat
 			{
 				// Only one System message exists per request. Later progress text, or the cancel
 				// notice, overwrites it instead of adding a line.
-				if (ChatMessages.FirstOrDefault(e => e.ChatViewMessage.Type == ChatMessageType.System && e.ChatViewMessage.GenerationRequestId == CurrentGenerationRequestId) is { } previewMessage)
+				if (ChatMessages.FirstOrDefault(e => e.ChatViewMessage.Type == ChatMessageType.System && e.ChatViewMessage.GenerationRequestId == CurrentGenerationRequestId) is { } systemMessage)
 				{
-					previewMessage.ChatViewMessage = previewMessage.ChatViewMessage with { Text = chatMessage.ChatViewMessage.Text };
+					systemMessage.ChatViewMessage = systemMessage.ChatViewMessage with { Text = chatMessage.ChatViewMessage.Text };
 					return;
 				}
 			}
@@ -839,7 +839,7 @@ namespace Uno.UI.HotDesign.Chat
 			if (message.ChatViewMessage.XAML is { } xaml)
 			{
 				var dataPackage = new DataPackage();
-				dataPackage.SetText(message.ChatViewMessage.XAML);
+				dataPackage.SetText(xaml);
 				Clipboard.SetContent(dataPackage);
 			}
 		}
@@ -1008,8 +1008,6 @@ namespace Uno.UI.HotDesign.Chat
 			try
 			{
 				var filePicker = new FileOpenPicker();
-				var currentWindow = Microsoft.UI.Xaml.Window.Current;
-				// ADD IMAGES FILTERS
 				filePicker.FileTypeFilter.Add(".jpg");
 				filePicker.FileTypeFilter.Add(".jpeg");
 				filePicker.FileTypeFilter.Add(".png");
@@ -1050,14 +1048,14 @@ namespace Uno.UI.HotDesign.Chat
 					reader.ReadBytes(bytes);
 				}
 
-				var image = new Microsoft.UI.Xaml.Media.Imaging.BitmapImage();
+				var image = new BitmapImage();
 
 				using (var stream = await file.OpenAsync(FileAccessMode.Read))
 				{
 					await image.SetSourceAsync(stream);
 				}
 
-				var mimeType = file.FileType.ToLower(System.Globalization.CultureInfo.InvariantCulture) switch
+				var mimeType = file.FileType.ToLower(CultureInfo.InvariantCulture) switch
 				{
 					".jpg" or ".jpeg" => "image/jpeg",
 					".png" => "image/png",
