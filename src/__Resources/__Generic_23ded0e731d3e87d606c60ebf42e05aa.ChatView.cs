@@ -362,14 +362,6 @@ namespace Uno.UI.HotDesign.Chat.__Resources
 			{
 				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler20 ImagePreviewHandler;
 				internal static Generic_23ded0e731d3e87d606c60ebf42e05aaXamlApplyExtensions.XamlApplyHandler10 ImagePreviewPanelHandler;
-
-				internal static class StaticMethods
-				{
-					/// <summary>The preview flyout's picture: the chip's image.</summary>
-					internal static void ApplyPreviewImage(Image __p1) => ApplyImagePreview(__p1);
-
-					internal static void ApplyPreviewPanel(StackPanel __p1) => ApplyImagePreviewPanel(__p1);
-				}
 			}
 
 			/// <summary>The instance apply methods; Owner and __that are the template they fill.</summary>
